@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public class Table
+    {
+        public int Id { get; set; }
+    }
+}
