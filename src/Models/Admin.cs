@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Admin
+    {
+        public int Adminid { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class BlockUser
+    {
+        public int BlockUserid { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Comment
+    {
+        public int Commentid { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Conversation
+    {
+        public int Conversationid { get; set; }
+    }
+}

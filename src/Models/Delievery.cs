@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Delievery
+    {
+        public int Delieveryid { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Friend
+    {
+        public int Friendid { get; set; }
+    }
+}

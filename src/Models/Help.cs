@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Help
+    {
+        public int Helpid { get; set; }
+    }
+}

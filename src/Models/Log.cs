@@ -1,0 +1,7 @@
+namespace SocialApp.Models
+{
+    public partial class Log
+    {
+        public int Logid { get; set; }
+    }
+}
