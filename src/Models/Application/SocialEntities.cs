@@ -10,7 +10,21 @@ namespace SocialApp.Models
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Entity<User>().HasKey(u => u.Uid);
+            modelBuilder.Entity<Participant>().HasKey(p => p.Particioantid);
+            modelBuilder.Entity<User_Messages>().HasKey(m => m.Messageid);
+            modelBuilder.Entity<User_Participants>().HasKey(p => p.Participant_Id);
+
+            modelBuilder.Entity<Message>().HasOptional(m => m.User).WithMany().HasForeignKey(m => m.M_Sender_Id);
+            modelBuilder.Entity<Message>().HasOptional(m => m.Conversation).WithMany().HasForeignKey(m => m.M_Conversation_Id);
+            modelBuilder.Entity<Participant>().HasOptional(p => p.User).WithMany().HasForeignKey(p => p.P_User_Id);
+            modelBuilder.Entity<Participant>().HasOptional(p => p.Conversation).WithMany().HasForeignKey(p => p.P_Conversation_Id);
+            modelBuilder.Entity<Status>().HasOptional(s => s.User).WithMany(u => u.Status).HasForeignKey(s => s.S_User_Id);
+            modelBuilder.Entity<User_Messages>().HasOptional(m => m.User).WithMany(u => u.User_Messages).HasForeignKey(m => m.M_Sender_Id);
+            modelBuilder.Entity<User_Messages>().HasOptional(m => m.Conversation).WithMany().HasForeignKey(m => m.M_Conversation_Id);
+            modelBuilder.Entity<User_Participants>().HasOptional(p => p.User).WithMany(u => u.User_Participants).HasForeignKey(p => p.User_Id);
+            modelBuilder.Entity<User_Participants>().HasOptional(p => p.Conversation).WithMany().HasForeignKey(p => p.Conversation_Id);
         }
 
         public DbSet<Admin> Admins { set; get; }
